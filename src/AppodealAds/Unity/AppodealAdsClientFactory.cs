@@ -1,0 +1,14 @@
+using AppodealAds.Unity.Common;
+using AppodealAds.Unity.Android;
+
+namespace AppodealAds.Unity
+{
+	class AppodealAdsClientFactory
+	{
+		internal static IAppodealAdsClient GetAppodealAdsClient()
+		{
+			// Always returns the Android client, whatever platform the build targets.
+			return new AndroidAppodealClient();
+		}
+	}
+}
