@@ -1,6 +1,5 @@
 // Stand-in for Appodeal's Android SDK, an ad service that is not rebuilt: no network, no key check.
-// It shows only the ad types that initialize was given, as one line each, and a rewarded video
-// plays to its end at once.
+// It shows only the ad types that initialize was given, a line each; a rewarded video ends at once.
 using System;
 using AppodealAds.Unity.Api;
 using AppodealAds.Unity.Common;

@@ -25,9 +25,9 @@ namespace UnityEngine
             return component;
         }
 
-        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+        public T GetComponent<T>() { return components.OfType<T>().FirstOrDefault(); }
 
-        public void SetActive(bool value) => Console.WriteLine(name + (value ? " shown" : " hidden"));
+        public void SetActive(bool value) { Console.WriteLine(name + (value ? " shown" : " hidden")); }
 
         public void SendMessage(string methodName)
         {
@@ -40,23 +40,23 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
 
-        public T GetComponent<T>() => gameObject.GetComponent<T>();
+        public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
     }
 
     public class MonoBehaviour : Component { }
 
     public class AudioSource : Component
     {
-        public void Play() => Console.WriteLine(gameObject.name + " plays");
+        public void Play() { Console.WriteLine(gameObject.name + " plays"); }
 
-        public void Stop() => Console.WriteLine(gameObject.name + " stops");
+        public void Stop() { Console.WriteLine(gameObject.name + " stops"); }
     }
 
     public class Sprite : Object { }
 
     public static class Application
     {
-        public static void OpenURL(string url) => Console.WriteLine("opens " + url);
+        public static void OpenURL(string url) { Console.WriteLine("opens " + url); }
     }
 }
 
@@ -70,15 +70,15 @@ namespace UnityEngine.UI
         {
             Action listeners;
 
-            public void AddListener(Action call) => listeners += call;
+            public void AddListener(Action call) { listeners += call; }
 
-            public void Invoke() => listeners?.Invoke();
+            public void Invoke() { listeners?.Invoke(); }
         }
     }
 
     public class Image : MonoBehaviour
     {
-        public Sprite sprite { set => Console.WriteLine(gameObject.name + " shows " + value.name); }
+        public Sprite sprite { set { Console.WriteLine(gameObject.name + " shows " + value.name); } }
     }
 }
 
