@@ -13,7 +13,7 @@ public class NewBehaviourScript : MonoBehaviour, IRewardedVideoAdListener
     public Sprite Plays;
     public GameObject HomePanel;
     public AudioSource[] clickaud;
-    private int values;
+    private int closeCount;
     public GameObject clicker;
 
     private int adsnum;
@@ -61,15 +61,15 @@ public class NewBehaviourScript : MonoBehaviour, IRewardedVideoAdListener
     public void OnClosePanel(GameObject panel)
     {
         // Every 20th close activates clicker, then the count restarts at 0.
-        values++;
+        closeCount++;
         adsnum++;
         panel.SetActive(false);
         HomePanel.SetActive(true);
         clickaud[1].Play();
-        if (values == 20)
+        if (closeCount == 20)
         {
             clicker.SetActive(true);
-            values = 0;
+            closeCount = 0;
         }
     }
 
