@@ -80,9 +80,9 @@ public class NewBehaviourScript : MonoBehaviour, IRewardedVideoAdListener
         urls = url;
         Appodeal.show(Appodeal.REWARDED_VIDEO);
     }
-    public void onOpenUr(string ur)
+    public void onOpenUr(string url)
     {
-        Application.OpenURL(ur);
+        Application.OpenURL(url);
     }
     #endregion
 }
