@@ -17,8 +17,7 @@ public class AudioDetect : MonoBehaviour
         // Registers this button in the panel's but array at index num, so num must be within that
         // array's length.
         pan.GetComponent<ScriptPanel>().but[num] = gameObject;
-        Button btn = gameObject.GetComponent<Button>();
-        btn.onClick.AddListener(OnClick);
+        gameObject.GetComponent<Button>().onClick.AddListener(OnClick);
     }
 
     public void OnClick()
